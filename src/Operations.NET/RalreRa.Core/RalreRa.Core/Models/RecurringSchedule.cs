@@ -1,0 +1,10 @@
+namespace RalreRa.Core.Models
+{
+    /// <summary>
+    /// Recurring schedules.
+    /// </summary>
+    public class RecurringSchedule
+	{
+		
+	}
+}

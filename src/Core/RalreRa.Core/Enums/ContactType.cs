@@ -1,0 +1,11 @@
+namespace RalreRa.Core.Enums
+{
+	/// <summary>
+	/// The kind of a contact.
+	/// </summary>
+	public enum ContactType
+	{
+		Personal,
+		Business
+	}
+}

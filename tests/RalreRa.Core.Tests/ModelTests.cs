@@ -8,11 +8,23 @@ namespace RalreRa.Core.Tests
 	public class ModelTests
 	{
 		[Fact]
-		public void SessionIsActiveWithoutStartOrWithinFiveMinutesOfIt()
+		public void SessionIsActiveWithoutStartOrWithinFiveMinutesOfItsUtcStart()
 		{
 			Assert.True(new Session().IsActive);
-			Assert.True(new Session { StartTime = DateTime.Now.AddMinutes(4) }.IsActive);
-			Assert.False(new Session { StartTime = DateTime.Now.AddHours(1) }.IsActive);
+			var zone = Environment.GetEnvironmentVariable("TZ");
+			try
+			{
+				// A server whose local time is nine hours ahead of UTC
+				Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+				TimeZoneInfo.ClearCachedData();
+				Assert.True(new Session { StartTime = DateTime.UtcNow.AddMinutes(4) }.IsActive);
+				Assert.False(new Session { StartTime = DateTime.UtcNow.AddHours(1) }.IsActive);
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("TZ", zone);
+				TimeZoneInfo.ClearCachedData();
+			}
 		}
 
 		[Fact]

@@ -14,7 +14,7 @@ namespace RalreRa.Core.Models
 		//Sesions are not activated unless the meeting has fewer than 5 minutes to begin
 		public static DateTime ScheduledSessionActivitionTime ()
 		{
-			return DateTime.Now.AddMinutes( 5 );
+			return DateTime.UtcNow.AddMinutes( 5 );
 		}
 
 		public int UserId { get; set; }

@@ -77,9 +77,13 @@ namespace RalreRa.Core.Tests
 				Assert.False(session.IsMine);
 				Thread.CurrentPrincipal = new GenericPrincipal(new GenericIdentity("ann"), null);
 				Assert.False(session.IsMine);
+				AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.NoPrincipal);
+				Thread.CurrentPrincipal = null;
+				Assert.False(session.IsMine);
 			}
 			finally
 			{
+				AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.UnauthenticatedPrincipal);
 				Thread.CurrentPrincipal = previous;
 			}
 		}

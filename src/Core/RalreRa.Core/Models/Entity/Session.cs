@@ -33,7 +33,7 @@ namespace RalreRa.Core.Models
 		/// <value><c>true</c> if this instance is mine; otherwise, <c>false</c>.</value>
 		public bool IsMine {
 			get {
-				var identity = Thread.CurrentPrincipal.Identity;
+				var identity = Thread.CurrentPrincipal?.Identity;
 				if (identity is MWIdentity)
 					return this.UserId == ((MWIdentity)identity).UserID;
 				return false;

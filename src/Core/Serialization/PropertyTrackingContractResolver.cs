@@ -17,9 +17,7 @@ namespace RalreRa.Core.Serialization
         }
         protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization)
         {
-            var list = base.CreateProperties(type, memberSerialization);
-
-            return list;
+            return base.CreateProperties(type, memberSerialization);
         }
 
         protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
